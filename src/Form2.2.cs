@@ -401,10 +401,10 @@ namespace Abgleichprogramm_Einbausenken_V3x
                             // status replies.
                             l = (int)x;
                             // Raw readings are integers in fixed units. ii1 and id1 are divided by
-                            // 1000, and ui1, ri1, pi1, u1 and r1 by 100. For example, "ui1=1234"
-                            // shows 12.34.
+                            // GlobalRef.teiler_id, and ui1, ri1, pi1, u1 and r1 by 100. For example,
+                            // "ui1=1234" shows 12.34.
                             if (z[i].StartsWith("ii1="))
-                            { numericEdit_ii1.Value = x / 1000; meter_ii1.Value = x / 1000; }
+                            { numericEdit_ii1.Value = x / GlobalRef.teiler_id; meter_ii1.Value = x / GlobalRef.teiler_id; }
                             else if (z[i].StartsWith("ui1="))
                             { numericEdit_ui1.Value = x / 100; meter_ui1.Value = x / 100; }
                             else if (z[i].StartsWith("ri1="))
@@ -420,7 +420,7 @@ namespace Abgleichprogramm_Einbausenken_V3x
                             else if (z[i].StartsWith("r1="))
                             { numericEdit_r1.ValueChanged -= numericEdit_r1_ValueChanged; numericEdit_r1.Value = x / 100; slide_r1.Value = x / 100; numericEdit_r1.ValueChanged += numericEdit_r1_ValueChanged; }
                             else if (z[i].StartsWith("id1="))
-                            { numericEdit_id1.ValueChanged -= numericEdit_id1_ValueChanged; numericEdit_id1.Value = x / 1000; slide_id1.Value = x / 1000; numericEdit_id1.ValueChanged += numericEdit_id1_ValueChanged; }
+                            { numericEdit_id1.ValueChanged -= numericEdit_id1_ValueChanged; numericEdit_id1.Value = x / GlobalRef.teiler_id; slide_id1.Value = x / GlobalRef.teiler_id; numericEdit_id1.ValueChanged += numericEdit_id1_ValueChanged; }
                             else if (z[i].StartsWith("zs="))
                             {
                                 // Bits 0 to 3 of zs map one-to-one onto the four zs checkboxes.

@@ -81,9 +81,9 @@ namespace Abgleichprogramm_Einbausenken_V3x
         private NumericEdit numericEdit_iiof1;
         private Button button_iiof1_plus100;
         private Label label17;
-        private NumericEdit numericEdit_ii1;
+        protected NumericEdit numericEdit_ii1;
         private Label label1;
-        private Meter meter_ii1;
+        protected Meter meter_ii1;
         private Label label8;
         private Label label2;
         private Label label7;
@@ -152,9 +152,9 @@ namespace Abgleichprogramm_Einbausenken_V3x
         private Button button_id_10;
         private Label label_id;
         private Button button_id_4;
-        private Slide slide_id1;
+        protected Slide slide_id1;
         private Button button_id_8;
-        private NumericEdit numericEdit_id1;
+        protected NumericEdit numericEdit_id1;
         private Panel panel_offset_id;
         private Button button_idof1_minus1;
         private Button button_idof1_minus10;
@@ -239,8 +239,8 @@ namespace Abgleichprogramm_Einbausenken_V3x
             // Button values are raw device units, already scaled by 100 as in
             // numericEdit_u1_ValueChanged. 6000 here matches 60.0 in numericEdit_u1.
             wert_u1_button1 = 100; wert_u1_button2 = 200; wert_u1_button3 = 300; wert_u1_button4 = 500; wert_u1_button5 = 1000; wert_u1_button6 = 2000; wert_u1_button7 = 3000; wert_u1_button8 = 4000; wert_u1_button9 = 5000; wert_u1_button10 = 5500; wert_u1_button11 = 5900; wert_u1_button12 = 6000;
-            // Raw device units scaled by 1000 as in numericEdit_id1_ValueChanged. 1250 here
-            // matches 1.25 in numericEdit_id1.
+            // Raw device units scaled by GlobalRef.teiler_id as in numericEdit_id1_ValueChanged.
+            // On the ESL (1000), 1250 here matches 1.25 in numericEdit_id1.
             wert_id1_button1 = 2; wert_id1_button2 = 5; wert_id1_button3 = 10; wert_id1_button4 = 50; wert_id1_button5 = 100; wert_id1_button6 = 500; wert_id1_button7 = 1000; wert_id1_button8 = 1250; wert_id1_button9 = 1500; wert_id1_button10 = 1900; wert_id1_button11 = 2000;
             try
             {
@@ -488,8 +488,8 @@ namespace Abgleichprogramm_Einbausenken_V3x
         private void numericEdit_id1_ValueChanged(object sender, EventArgs e)//speziell, damit addition funktioniert
         {
             slide_id1.Value = numericEdit_id1.Value;
-            // Scaled by 1000: 1.25 is sent as "id1 1250".
-            s_senden += "id1 " + (numericEdit_id1.Value * 1000.0).ToString() + "\r";
+            // Scaled by GlobalRef.teiler_id: 1.25 is sent as "id1 1250" on the ESL (1000).
+            s_senden += "id1 " + (numericEdit_id1.Value * GlobalRef.teiler_id).ToString() + "\r";
             id1_abfragen = true;
         }
 
@@ -510,7 +510,7 @@ namespace Abgleichprogramm_Einbausenken_V3x
         }
 
         /// <summary>
-        /// Raw value, already scaled by 1000: 2 here is 0.002 in numericEdit_id1.
+        /// Raw value, already scaled by GlobalRef.teiler_id: 2 here is 0.002 on the ESL.
         /// </summary>
         private void button_id_1_Click(object sender, EventArgs e)
         {
