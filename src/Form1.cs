@@ -129,8 +129,8 @@ namespace Abgleichprogramm_Einbausenken_V3x
                     }
 
                      // Text replies build a short code in typ_array: index 0-2 give the family,
-                     // index 3 the power class and index 4 the variant letter. timer1_Tick reads
-                     // these positions.
+                     // index 3 the power class, index 4 the variant letter and index 5 the analog
+                     // option. timer1_Tick reads these positions.
                      if (ar[i].StartsWith("DS") && ar[i].Contains(" PG "))
                     {
                         typ_ok = true;
@@ -149,7 +149,7 @@ namespace Abgleichprogramm_Einbausenken_V3x
                             typ_array[3] = '3';				
 
 				        if(ar[i].Contains("ANALOG"))
-					        typ_array[4]='A';
+					        typ_array[5]='A';
                     }
 
                     if (ar[i].StartsWith("EDS"))
@@ -261,7 +261,7 @@ namespace Abgleichprogramm_Einbausenken_V3x
 					// stops detection as the wrong device.
 					if(typ_array[5]==11 || typ_array[5]==12) // Versionen 11, 12
 					{
-						if(typ_array[5]==6)
+						if(typ_array[6]==6)
 							GlobalRef.typ_esl=true;
 						else
 							GlobalRef.typ_esl=false;
@@ -309,6 +309,7 @@ namespace Abgleichprogramm_Einbausenken_V3x
 					}
 					else
 					{
+						typ_ok=false;
 						timer1.Enabled=false;
 						MessageBox.Show("Falsches Gerät.","Fehler!",MessageBoxButtons.OK,MessageBoxIcon.Error);
 						progressBar1.Value=0;

@@ -401,7 +401,8 @@ namespace Abgleichprogramm_Einbausenken_V3x
                             // status replies.
                             l = (int)x;
                             // Raw readings are integers in fixed units. ii1 and id1 are divided by
-                            // GlobalRef.teiler_id, and ui1, ri1, pi1, u1 and r1 by 100. For example,
+                            // GlobalRef.teiler_id, ui1, ri1, pi1 and u1 by 100, and mui and mii by
+                            // 1000 (as they are sent); r1 is taken as sent. For example,
                             // "ui1=1234" shows 12.34.
                             if (z[i].StartsWith("ii1="))
                             { numericEdit_ii1.Value = x / GlobalRef.teiler_id; meter_ii1.Value = x / GlobalRef.teiler_id; }
@@ -412,13 +413,13 @@ namespace Abgleichprogramm_Einbausenken_V3x
                             else if (z[i].StartsWith("pi1="))
                             { numericEdit_pi1.Value = x / 100; meter_pi1.Value = x / 100; }
                             else if (z[i].StartsWith("mui="))
-                            { numericEdit_mui.ValueChanged -= numericEdit_mui_ValueChanged; numericEdit_mui.Value = x; numericEdit_mui.ValueChanged += numericEdit_mui_ValueChanged; }
+                            { numericEdit_mui.ValueChanged -= numericEdit_mui_ValueChanged; numericEdit_mui.Value = x / 1000; numericEdit_mui.ValueChanged += numericEdit_mui_ValueChanged; }
                             else if (z[i].StartsWith("mii="))
-                            { numericEdit_mii.ValueChanged -= numericEdit_mii_ValueChanged; numericEdit_mii.Value = x; numericEdit_mii.ValueChanged += numericEdit_mii_ValueChanged; }
+                            { numericEdit_mii.ValueChanged -= numericEdit_mii_ValueChanged; numericEdit_mii.Value = x / 1000; numericEdit_mii.ValueChanged += numericEdit_mii_ValueChanged; }
                             else if (z[i].StartsWith("u1="))
                             { numericEdit_u1.ValueChanged -= numericEdit_u1_ValueChanged; numericEdit_u1.Value = x / 100; slide_u1.Value = x / 100; numericEdit_u1.ValueChanged += numericEdit_u1_ValueChanged; }
                             else if (z[i].StartsWith("r1="))
-                            { numericEdit_r1.ValueChanged -= numericEdit_r1_ValueChanged; numericEdit_r1.Value = x / 100; slide_r1.Value = x / 100; numericEdit_r1.ValueChanged += numericEdit_r1_ValueChanged; }
+                            { numericEdit_r1.ValueChanged -= numericEdit_r1_ValueChanged; numericEdit_r1.Value = x; slide_r1.Value = x; numericEdit_r1.ValueChanged += numericEdit_r1_ValueChanged; }
                             else if (z[i].StartsWith("id1="))
                             { numericEdit_id1.ValueChanged -= numericEdit_id1_ValueChanged; numericEdit_id1.Value = x / GlobalRef.teiler_id; slide_id1.Value = x / GlobalRef.teiler_id; numericEdit_id1.ValueChanged += numericEdit_id1_ValueChanged; }
                             else if (z[i].StartsWith("zs="))

@@ -294,6 +294,7 @@ namespace Abgleichprogramm_Einbausenken_V3x
                     timer1.Enabled = false;
                     MessageBox.Show("Zuviele Fehlermeldungen. Programm wird beendet.", "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     Close();//schließe Programm
+                    return;
                 }
                 if (s_senden != "")
                 {
