@@ -41,6 +41,8 @@ namespace Tests
             ManualResetEventSlim fertig = new ManualResetEventSlim();
             auftraege.Add(() =>
             {
+                // GlobalRef as at a fresh start of the program.
+                typeof(GlobalRef).TypeInitializer.Invoke(null, null);
                 try { test(); }
                 catch (Exception e) { fehler = e; }
                 finally
@@ -93,12 +95,33 @@ namespace Tests
         public static void Tippe(TextBox feld, string text)
         {
             MethodInfo taste = typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic);
+            feld.Clear();
             foreach (char c in text + "\r")
             {
                 if (c != '\r')
                     feld.Text += c;
                 taste.Invoke(feld, new object[] { new KeyPressEventArgs(c) });
             }
+        }
+
+        /// <summary>Chooses port and mode in Form1 and presses OK.</summary>
+        public static bool Verbinde(Form1 f1, string port, int modus = 0)
+        {
+            Feld<ComboBox>(f1, "comboBox_comport").SelectedItem = port;
+            Feld<ComboBox>(f1, "comboBox_abgleich").SelectedIndex = modus;
+            return Klick(f1, "button_ok");
+        }
+
+        /// <summary>Form2 on a port, with the settings that Form1 leaves for it.</summary>
+        public static Form2 ZeigeForm2(string port)
+        {
+            GlobalRef.einstellungen_ok = true;
+            GlobalRef.com_port = port;
+            GlobalRef.baudrate = 115200;
+            GlobalRef.teiler_id = 1000;
+            Form2 f2 = new Form2();
+            f2.Show();
+            return f2;
         }
 
         public static void Warte(int ms)
@@ -109,6 +132,100 @@ namespace Tests
                 Application.DoEvents();
                 Thread.Sleep(2);
             }
+        }
+    }
+
+    /// <summary>The unit stand-in as a process on its own port; its log tells what reached it.</summary>
+    sealed class Einheit : IDisposable
+    {
+        public readonly string Port = "/dev/ttyUSB9";
+        private readonly Process prozess;
+        private readonly List<string> log = new List<string>();
+
+        public Einheit(string argumente = "")
+        {
+            prozess = new Process();
+            prozess.StartInfo = new ProcessStartInfo("mono", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Einbausenke.exe") + " --port " + Port + " " + argumente)
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true
+            };
+            prozess.OutputDataReceived += (s, e) => { lock (log) if (e.Data != null) log.Add(e.Data); };
+            prozess.Start();
+            prozess.BeginOutputReadLine();
+            Stopwatch uhr = Stopwatch.StartNew();
+            while (!Log.Any(z => z.StartsWith("Einbausenke on")))
+            {
+                if (uhr.ElapsedMilliseconds > 10000)
+                    throw new TimeoutException("Einbausenke startet nicht");
+                Thread.Sleep(20);
+            }
+        }
+
+        public List<string> Log
+        {
+            get { lock (log) return log.ToList(); }
+        }
+
+        /// <summary>The commands that reached the unit, in order.</summary>
+        public List<string> Befehle
+        {
+            get { return Log.Where(z => z.StartsWith("> ")).Select(z => z.Substring(2)).ToList(); }
+        }
+
+        /// <summary>Sets the unit up before the program talks to it, over a port of the test's own.</summary>
+        public void Stelle(params string[] befehle)
+        {
+            using (System.IO.Ports.SerialPort port = new System.IO.Ports.SerialPort(Port, 115200))
+            {
+                port.Open();
+                foreach (string b in befehle)
+                    port.Write(b + "\r");
+                Stopwatch uhr = Stopwatch.StartNew();
+                while (Befehle.Count(b => b == befehle.Last()) == 0 && uhr.ElapsedMilliseconds < 5000)
+                    Thread.Sleep(20);
+            }
+        }
+
+        public void Dispose()
+        {
+            Process.Start("kill", prozess.Id.ToString()).WaitForExit();
+            prozess.WaitForExit(5000);
+            Pty.Entferne(Port);
+        }
+    }
+
+    /// <summary>A port of the test's own, for what the stand-in never sends.</summary>
+    sealed class Leitung : IDisposable
+    {
+        public const string Port = "/dev/ttyUSB8";
+        private readonly int master;
+        private readonly System.Text.Encoding latin1 = System.Text.Encoding.GetEncoding(28591);
+
+        public Leitung()
+        {
+            string slave;
+            master = Pty.Oeffne(Port, out slave);
+            // Drains what the program sends, so its writes never block.
+            Thread t = new Thread(() =>
+            {
+                byte[] puffer = new byte[256];
+                while (true)
+                    if (Pty.Lies(master, puffer) <= 0)
+                        Thread.Sleep(20);
+            });
+            t.IsBackground = true;
+            t.Start();
+        }
+
+        public void Sende(string text)
+        {
+            Pty.Schreibe(master, latin1.GetBytes(text));
+        }
+
+        public void Dispose()
+        {
+            Pty.Entferne(Port);
         }
     }
 
@@ -132,13 +249,18 @@ namespace Tests
             timer.Tick += (s, e) =>
             {
                 if (schritt == schritte.Length || fehler != null)
+                {
+                    // Lets the modal loops return to the test.
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
+                        f.Close();
                     return;
+                }
                 try
                 {
                     foreach (Form box in a.Boxen().Where(b => !a.gesehen.Contains(b)))
                     {
                         a.gesehen.Add(box);
-                        a.Meldungen.Add(Ui.Feld<string>(box, "msgbox_text"));
+                        a.Meldungen.Add(box.Text + ": " + Ui.Feld<string>(box, "msgbox_text"));
                     }
                     if (uhr.Elapsed.TotalSeconds > sekunden)
                         throw new TimeoutException("Schritt " + schritt + " nicht erreicht; Meldungen: " + string.Join(" | ", a.Meldungen));
@@ -147,10 +269,7 @@ namespace Tests
                 }
                 catch (Exception ex)
                 {
-                    // Close everything so the modal loops return to the test.
                     fehler = ex;
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-                        f.Close();
                 }
             };
             timer.Start();
