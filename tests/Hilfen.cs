@@ -94,14 +94,16 @@ namespace Tests
         /// <summary>Types text into a field and ends it with Enter, as a user would.</summary>
         public static void Tippe(TextBox feld, string text)
         {
-            MethodInfo taste = typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic);
             feld.Clear();
             foreach (char c in text + "\r")
-            {
-                if (c != '\r')
-                    feld.Text += c;
-                taste.Invoke(feld, new object[] { new KeyPressEventArgs(c) });
-            }
+                Taste(feld, c);
+        }
+
+        public static void Taste(TextBox feld, char c)
+        {
+            if (c != '\r')
+                feld.Text += c;
+            typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(feld, new object[] { new KeyPressEventArgs(c) });
         }
 
         /// <summary>Chooses port and mode in Form1 and presses OK.</summary>
@@ -122,16 +124,6 @@ namespace Tests
             Form2 f2 = new Form2();
             f2.Show();
             return f2;
-        }
-
-        public static void Warte(int ms)
-        {
-            Stopwatch uhr = Stopwatch.StartNew();
-            while (uhr.ElapsedMilliseconds < ms)
-            {
-                Application.DoEvents();
-                Thread.Sleep(2);
-            }
         }
     }
 
@@ -282,6 +274,13 @@ namespace Tests
             if (fehler != null)
                 ExceptionDispatchInfo.Capture(fehler).Throw();
             return a;
+        }
+
+        /// <summary>A step that waits without holding up the timer.</summary>
+        public static Func<Ablauf, bool> Pause(int ms)
+        {
+            Stopwatch uhr = null;
+            return a => (uhr = uhr ?? Stopwatch.StartNew()).ElapsedMilliseconds >= ms;
         }
 
         public IEnumerable<Form> Boxen()

@@ -266,7 +266,7 @@ namespace Tests
                             return Klick(f2, "button_speichern_ui1");
                         },
                         a => a.Antworte("wirklich speichern", DialogResult.No),
-                        a => { Warte(500); return true; });
+                        Ablauf.Pause(500));
                     Assert.Single(ablauf.Meldungen, m => m.Contains("Abgleichwerte wurden gespeichert"));
                     Assert.DoesNotContain(e.Befehle.Skip(anzahl), b => b.StartsWith("eichwp") || b.EndsWith("s"));
                 }
@@ -289,7 +289,7 @@ namespace Tests
                         },
                         a => a.Antworte("Zuviele Fehlermeldungen", DialogResult.OK),
                         a => f2.IsDisposed,
-                        a => { Warte(300); return true; });
+                        Ablauf.Pause(300));
                     Assert.Equal(new[] { "Fehler: Zuviele Fehlermeldungen. Programm wird beendet." }, ablauf.Meldungen);
                 }
             });
