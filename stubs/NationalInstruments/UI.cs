@@ -15,6 +15,17 @@ namespace NationalInstruments.UI
 
         public double Minimum { get; }
         public double Maximum { get; }
+
+        /// <summary>
+        /// Coerces a value into the range and, with ToInterval, to the nearest multiple of the
+        /// interval (in decimal, so 1.25 stays 1.25).
+        /// </summary>
+        internal double Coerce(double value, NumericCoercionMode mode, double interval)
+        {
+            if (mode == NumericCoercionMode.ToInterval && interval > 0)
+                value = (double)((decimal)Math.Round(value / interval) * (decimal)interval);
+            return Math.Max(Minimum, Math.Min(Maximum, value));
+        }
     }
 
     /// <summary>Angles in degrees, counter-clockwise from 3 o'clock.</summary>
@@ -63,17 +74,6 @@ namespace NationalInstruments.UI
         public string FormatDouble(double value)
         {
             return value.ToString(format);
-        }
-
-        /// <summary>
-        /// Coerces a value into the range and, with ToInterval, to the nearest multiple of the
-        /// interval (in decimal, so 1.25 stays 1.25).
-        /// </summary>
-        internal static double Coerce(double value, Range range, NumericCoercionMode mode, double interval)
-        {
-            if (mode == NumericCoercionMode.ToInterval && interval > 0)
-                value = (double)((decimal)Math.Round(value / interval) * (decimal)interval);
-            return Math.Max(range.Minimum, Math.Min(range.Maximum, value));
         }
     }
 }
