@@ -192,6 +192,7 @@ namespace Tests
     {
         public const string Port = "/dev/ttyUSB8";
         private readonly int master;
+        private volatile bool offen = true;
         private readonly System.Text.Encoding latin1 = System.Text.Encoding.GetEncoding(28591);
 
         public Leitung()
@@ -202,7 +203,7 @@ namespace Tests
             Thread t = new Thread(() =>
             {
                 byte[] puffer = new byte[256];
-                while (true)
+                while (offen)
                     if (Pty.Lies(master, puffer) <= 0)
                         Thread.Sleep(20);
             });
@@ -213,6 +214,16 @@ namespace Tests
         public void Sende(string text)
         {
             Pty.Schreibe(master, latin1.GetBytes(text));
+        }
+
+        [System.Runtime.InteropServices.DllImport("libc")]
+        private static extern int close(int fd);
+
+        /// <summary>Closes the master side, as when the unit or its adapter goes away.</summary>
+        public void Trenne()
+        {
+            offen = false;
+            close(master);
         }
 
         public void Dispose()

@@ -296,6 +296,29 @@ namespace Tests
         }
 
         [Fact]
+        public void Portfehler_stoppt_den_Verkehr_mit_einer_Meldung()
+        {
+            Run(() =>
+            {
+                using (Leitung l = new Leitung())
+                {
+                    Form2 f2 = ZeigeForm2(Leitung.Port);
+                    Ablauf ablauf = Ablauf.Aus(10,
+                        Ablauf.Pause(300),
+                        a =>
+                        {
+                            l.Trenne();
+                            return true;
+                        },
+                        a => a.Antworte("Bitte Beenden und Kommunikation neu aufbauen", DialogResult.OK),
+                        Ablauf.Pause(300));
+                    Assert.Single(ablauf.Meldungen, m => m.Contains("Bitte Beenden und Kommunikation neu aufbauen"));
+                    Assert.False(Feld<System.Windows.Forms.Timer>(f2, "timer1").Enabled);
+                }
+            });
+        }
+
+        [Fact]
         public void Beenden_im_ESL_Fenster_gibt_den_Port_frei_und_Form1_sendet_abgle()
         {
             Run(() =>

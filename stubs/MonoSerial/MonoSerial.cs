@@ -2,6 +2,7 @@
 // program (its entry point, in this process) after starting a timer that raises the event on
 // the UI thread for each open SerialPort field of each open form with bytes waiting.
 using System;
+using System.IO;
 using System.IO.Ports;
 using System.Reflection;
 using System.Windows.Forms;
@@ -38,7 +39,11 @@ namespace MonoSerial
                     foreach (FieldInfo field in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                     {
                         SerialPort port = field.FieldType == typeof(SerialPort) ? (SerialPort)field.GetValue(form) : null;
-                        if (port != null && port.IsOpen && port.BytesToRead > 0)
+                        int wartend;
+                        try { wartend = port != null && port.IsOpen ? port.BytesToRead : 0; }
+                        // The device went away: skip the port, so the form's own error path meets it.
+                        catch (IOException) { wartend = 0; }
+                        if (wartend > 0)
                             onDataReceived.Invoke(port, new[] { neueArgs.Invoke(new object[] { SerialData.Chars }) });
                     }
                 }
