@@ -239,9 +239,10 @@ namespace Abgleichprogramm_Einbausenken_V3x
             // Button values are raw device units, already scaled by 100 as in
             // numericEdit_u1_ValueChanged. 6000 here matches 60.0 in numericEdit_u1.
             wert_u1_button1 = 100; wert_u1_button2 = 200; wert_u1_button3 = 300; wert_u1_button4 = 500; wert_u1_button5 = 1000; wert_u1_button6 = 2000; wert_u1_button7 = 3000; wert_u1_button8 = 4000; wert_u1_button9 = 5000; wert_u1_button10 = 5500; wert_u1_button11 = 5900; wert_u1_button12 = 6000;
-            // Raw device units scaled by GlobalRef.teiler_id as in numericEdit_id1_ValueChanged.
-            // On the ESL (1000), 1250 here matches 1.25 in numericEdit_id1.
-            wert_id1_button1 = 2; wert_id1_button2 = 5; wert_id1_button3 = 10; wert_id1_button4 = 50; wert_id1_button5 = 100; wert_id1_button6 = 500; wert_id1_button7 = 1000; wert_id1_button8 = 1250; wert_id1_button9 = 1500; wert_id1_button10 = 1900; wert_id1_button11 = 2000;
+            // Raw device units scaled by GlobalRef.teiler_id as in numericEdit_id1_ValueChanged. The
+            // numbers are ESL values (1000): 1250 matches 1.25 in numericEdit_id1 on every unit.
+            int faktor_id = GlobalRef.teiler_id / 1000;
+            wert_id1_button1 = 2 * faktor_id; wert_id1_button2 = 5 * faktor_id; wert_id1_button3 = 10 * faktor_id; wert_id1_button4 = 50 * faktor_id; wert_id1_button5 = 100 * faktor_id; wert_id1_button6 = 500 * faktor_id; wert_id1_button7 = 1000 * faktor_id; wert_id1_button8 = 1250 * faktor_id; wert_id1_button9 = 1500 * faktor_id; wert_id1_button10 = 1900 * faktor_id; wert_id1_button11 = 2000 * faktor_id;
             try
             {
                 if (GlobalRef.einstellungen_ok)//wenn Einstellungen OK 

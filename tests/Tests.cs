@@ -46,6 +46,14 @@ namespace Tests
                             Assert.Equal(6, GlobalRef.maxr_eds);
                             Assert.True(GlobalRef.analog_vorhanden);
                             Assert.Equal(new[] { "typx?", "antw 0", "rmdon", "echooff", "abgl 180280" }, e.Befehle.Take(5));
+                            return Klick(Offen<Form3>(), "button_id_7");
+                        },
+                        // "1A" on the 10000 scale.
+                        a => e.Befehle.Contains("id1 10000"),
+                        a => Feld<NumericEdit>(Offen<Form3>(), "numericEdit_ii1").Text == "1.000"
+                            && Feld<NumericEdit>(Offen<Form3>(), "numericEdit_id1").Text == "1.000",
+                        a =>
+                        {
                             Offen<Form3>().Close();
                             return true;
                         },
