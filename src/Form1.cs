@@ -73,9 +73,10 @@ namespace Abgleichprogramm_Einbausenken_V3x
 				if(comboBox_baudrate.SelectedIndex==7)
 					serialPort1.BaudRate=921600;
 
-				// Clears detection state and any buffered partial reply so an earlier attempt
-				// cannot satisfy this one.
+				// Clears detection state, the type code and any buffered partial reply so an
+				// earlier attempt or unit cannot satisfy this one.
 				typ_ok=false;
+                typ_array = new char[20];
                 s = "";
 
 				GlobalRef.einstellungen_ok=false;
@@ -121,11 +122,11 @@ namespace Abgleichprogramm_Einbausenken_V3x
                 {
                     if (ar[i].StartsWith("typx="))
                     {                       
-                        typ_ok=true;
                         // Replaces the whole array with the raw reply. Index 5 onward holds the
                         // bytes following "typx=", which timer1_Tick compares as numbers, not
-                        // digit characters.
+                        // digit characters. typ_ok is set only after the fields are written.
                         typ_array=ar[i].ToCharArray();
+                        typ_ok=true;
                     }
 
                      // Text replies build a short code in typ_array: index 0-2 give the family,
@@ -133,8 +134,6 @@ namespace Abgleichprogramm_Einbausenken_V3x
                      // option. timer1_Tick reads these positions.
                      if (ar[i].StartsWith("DS") && ar[i].Contains(" PG "))
                     {
-                        typ_ok = true;
-
                         typ_array[0] = 'd';
                         typ_array[1] = 's';
 
@@ -150,12 +149,12 @@ namespace Abgleichprogramm_Einbausenken_V3x
 
 				        if(ar[i].Contains("ANALOG"))
 					        typ_array[5]='A';
+
+                        typ_ok = true;
                     }
 
                     if (ar[i].StartsWith("EDS"))
                     {
-                        typ_ok = true;
-
                         typ_array[0] = 'e';
                         typ_array[1] = 'd';
                         typ_array[2] = 's';
@@ -175,6 +174,8 @@ namespace Abgleichprogramm_Einbausenken_V3x
 
 				        if(ar[i].EndsWith("A\n"))
 					        typ_array[5]='A';
+
+                        typ_ok = true;
                     }
                 }
 
@@ -390,6 +391,7 @@ namespace Abgleichprogramm_Einbausenken_V3x
 						Form2 f2=new Form2();
 						AddOwnedForm(f2);
 						f2.ShowDialog();
+						f2.Dispose();
 					}
 
 					else
@@ -397,6 +399,7 @@ namespace Abgleichprogramm_Einbausenken_V3x
 						Form3 f3=new Form3();
 						AddOwnedForm(f3);
 						f3.ShowDialog();
+						f3.Dispose();
 					}
 				}
 				else
@@ -406,6 +409,7 @@ namespace Abgleichprogramm_Einbausenken_V3x
 						Form4 f4=new Form4();
 						AddOwnedForm(f4);
 						f4.ShowDialog();
+						f4.Dispose();
 					}
 				}
 
@@ -450,6 +454,7 @@ namespace Abgleichprogramm_Einbausenken_V3x
 				Form2 f2=new Form2();
 				AddOwnedForm(f2);
 				f2.ShowDialog();
+				f2.Dispose();
 			}
 			else
 			{
@@ -458,6 +463,7 @@ namespace Abgleichprogramm_Einbausenken_V3x
 					Form4 f4=new Form4();
 					AddOwnedForm(f4);
 					f4.ShowDialog();
+					f4.Dispose();
 				}
 			}
         }
@@ -479,6 +485,7 @@ namespace Abgleichprogramm_Einbausenken_V3x
 				Form3 f3=new Form3();
 				AddOwnedForm(f3);
 				f3.ShowDialog();
+				f3.Dispose();
 			}
 
 			else
@@ -488,6 +495,7 @@ namespace Abgleichprogramm_Einbausenken_V3x
 					Form4 f4=new Form4();
 					AddOwnedForm(f4);
 					f4.ShowDialog();
+					f4.Dispose();
 				}
 			}
         }
