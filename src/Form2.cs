@@ -377,11 +377,13 @@ namespace Abgleichprogramm_Einbausenken_V3x
 
         /// <summary>
         /// The slide hands its value over only on release, so a drag queues one command, not one
-        /// per step. Setting numericEdit_u1 fires its ValueChanged, which does the queuing.
+        /// per step. Setting numericEdit_u1 fires its ValueChanged, which does the queuing. The
+        /// poll resumes here too, for a release that leaves the value unchanged.
         /// </summary>
         private void slide_u1_MouseUp(object sender, MouseEventArgs e)
         {
             numericEdit_u1.Value = slide_u1.Value;
+            u1_abfragen = true;
         }
 
         /// <summary>
@@ -396,8 +398,7 @@ namespace Abgleichprogramm_Einbausenken_V3x
         }
 
         /// <summary>
-        /// Pauses the u1 poll during the drag. numericEdit_u1_ValueChanged turns it back on after
-        /// release.
+        /// Pauses the u1 poll during the drag. slide_u1_MouseUp turns it back on after release.
         /// </summary>
         private void slide_u1_MouseDown(object sender, MouseEventArgs e)
         {
@@ -485,6 +486,7 @@ namespace Abgleichprogramm_Einbausenken_V3x
         private void slide_id1_MouseUp(object sender, MouseEventArgs e)
         {
             numericEdit_id1.Value = slide_id1.Value;
+            id1_abfragen = true;
         }
 
         private void numericEdit_id1_ValueChanged(object sender, EventArgs e)//speziell, damit addition funktioniert
@@ -572,6 +574,7 @@ namespace Abgleichprogramm_Einbausenken_V3x
         private void slide_r1_MouseUp(object sender, MouseEventArgs e)
         {
             numericEdit_r1.Value = slide_r1.Value;
+            r1_abfragen = true;
         }
 
         private void numericEdit_r1_ValueChanged(object sender, EventArgs e)//speziell, damit addition funktioniert
