@@ -341,10 +341,15 @@ namespace Abgleichprogramm_Einbausenken_V3x
         /// Replies are buffered across calls in s and split on '\r'. A piece counts as a complete
         /// reply only if it ends in "\n". Any other piece is held back in s to be joined with the
         /// next read. Only the last incomplete piece survives, because s is overwritten on each
-        /// one.
+        /// one. The event comes on a worker thread, so the replies are handled on the form's own.
         /// </summary>
         private void serialPort1_DataReceived(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)
         {
+            if (InvokeRequired)
+            {
+                BeginInvoke(new System.IO.Ports.SerialDataReceivedEventHandler(serialPort1_DataReceived), sender, e);
+                return;
+            }
             string[] z = new string[100000];
             char[] b = new char[1000];
             int i, j, k, l;

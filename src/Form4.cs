@@ -83,10 +83,15 @@ namespace Abgleichprogramm_Einbausenken_V3x
 
         /// <summary>
         /// Buffers and splits replies as Form2 does. "name=value" fills the value of that row as
-        /// the unit sent it.
+        /// the unit sent it. Handled on the form's own thread, as in Form2.
         /// </summary>
         private void serialPort1_DataReceived(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)
         {
+            if (InvokeRequired)
+            {
+                BeginInvoke(new System.IO.Ports.SerialDataReceivedEventHandler(serialPort1_DataReceived), sender, e);
+                return;
+            }
             s = s + serialPort1.ReadExisting();
             if (s.EndsWith("\n"))
                 s = s + "\r";

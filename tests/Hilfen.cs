@@ -216,6 +216,29 @@ namespace Tests
             Pty.Schreibe(master, latin1.GetBytes(text));
         }
 
+        /// <summary>
+        /// Sends, then raises the form's DataReceived on a worker thread, as .NET does. The calling
+        /// UI thread waits for it, and the DataReceived timer waits until the form has read, so
+        /// it can't raise the event a second time (Mono's ReadExisting blocks on no data).
+        /// </summary>
+        public void SendeMitEreignisImArbeitsthread(Form f, string text)
+        {
+            System.IO.Ports.SerialPort port = Ui.Feld<System.IO.Ports.SerialPort>(f, "serialPort1");
+            System.Windows.Forms.Timer zeitgeber = (System.Windows.Forms.Timer)typeof(MonoSerial.DataReceivedTimer)
+                .GetField("timer", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            zeitgeber.Stop();
+            Sende(text);
+            while (port.BytesToRead == 0)
+                Thread.Sleep(5);
+            MethodInfo ereignis = typeof(System.IO.Ports.SerialPort).GetMethod("OnDataReceived", BindingFlags.Instance | BindingFlags.NonPublic,
+                null, new[] { typeof(System.IO.Ports.SerialDataReceivedEventArgs) }, null);
+            Thread t = new Thread(() => ereignis.Invoke(port, new object[] { null }));
+            t.Start();
+            t.Join();
+            // Queued after the call that the form may have posted for the reply.
+            f.BeginInvoke((Action)zeitgeber.Start);
+        }
+
         [System.Runtime.InteropServices.DllImport("libc")]
         private static extern int close(int fd);
 
