@@ -1,4 +1,6 @@
 using System.Linq;
+using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Abgleichprogramm_Einbausenken_V3x;
 using NationalInstruments.UI.WindowsForms;
@@ -11,13 +13,14 @@ namespace Tests
     public class Erkennung
     {
         [Fact]
-        public void Text_EDS_ohne_typx_wird_ueber_typ_erkannt()
+        public void Text_EDS_ohne_typx_wird_ueber_typ_erkannt_und_danach_eines_ohne_Analog()
         {
             Run(() =>
             {
+                Form1 f1 = null;
                 using (Einheit e = new Einheit("--typ \"EDS 200W 20-50A 80V A\""))
                 {
-                    Form1 f1 = StarteForm1();
+                    f1 = StarteForm1();
                     Ablauf.Aus(15,
                         a => Verbinde(f1, e.Port),
                         a => Offen<Form3>() != null,
@@ -26,6 +29,20 @@ namespace Tests
                             Assert.Contains("typ?", e.Befehle);
                             Assert.Equal(50, GlobalRef.maxid);
                             Assert.True(GlobalRef.analog_vorhanden);
+                            Offen<Form3>().Close();
+                            return true;
+                        },
+                        a => e.Befehle.Contains("abgle") && !Feld<System.IO.Ports.SerialPort>(f1, "serialPort1").IsOpen);
+                }
+                // Then a unit without the analog option, in the same session.
+                using (Einheit e = new Einheit("--typ \"EDS 200W 20-50A 80V B\""))
+                {
+                    Ablauf.Aus(15,
+                        a => Verbinde(f1, e.Port),
+                        a => Offen<Form3>() != null,
+                        a =>
+                        {
+                            Assert.False(GlobalRef.analog_vorhanden);
                             return true;
                         });
                 }
@@ -106,22 +123,26 @@ namespace Tests
     public class Kalibrierfenster
     {
         [Fact]
-        public void Antworten_mit_Suffix_Datum_und_wie_gesendet_skaliert()
+        public void Antworten_vom_Arbeitsthread_mit_Suffix_Datum_und_wie_gesendet_skaliert()
         {
             Run(() =>
             {
                 using (Leitung l = new Leitung())
                 {
                     Form2 f2 = ZeigeForm2(Leitung.Port);
+                    Thread gesetzt = null;
+                    Feld<NumericEdit>(f2, "numericEdit_mii").TextChanged += (s, e) => gesetzt = Thread.CurrentThread;
                     Ablauf.Aus(10,
                         a =>
                         {
-                            l.Sende("uver1=2s\n\ruiver1=3000000u\n\ridof1=12000m\n\rabgd=1122026\n\rr1=127\n\rmui=500\n\rmii=2500\n\r");
+                            l.SendeMitEreignisImArbeitsthread(f2, "uver1=2s\n\ruiver1=3000000u\n\ridof1=12000m\n\rabgd=1122026\n\rr1=127\n\rmui=500\n\rmii=2500\n\r");
                             return true;
                         },
                         a => Feld<NumericEdit>(f2, "numericEdit_mii").Value == 2.5,
                         a =>
                         {
+                            // The controls are set on the form's own thread.
+                            Assert.Same(Thread.CurrentThread, gesetzt);
                             Assert.Equal(2000, Feld<NumericEdit>(f2, "numericEdit_uver1").Value);
                             Assert.Equal(3, Feld<NumericEdit>(f2, "numericEdit_uiver1").Value);
                             Assert.Equal(12, Feld<NumericEdit>(f2, "numericEdit_idof1").Value);
@@ -192,7 +213,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Abfrage_eines_Werts_ruht_beim_Tippen_bis_Enter()
+        public void Abfrage_eines_Werts_ruht_beim_Tippen_bis_Enter_und_laeuft_nach_dem_Schieber_weiter()
         {
             Run(() =>
             {
@@ -206,6 +227,17 @@ namespace Tests
                         a => Offen<Form2>() != null && e.Befehle.Contains("u1?"),
                         a =>
                         {
+                            // The slide pressed and let go where it stands (0 V), so the value stays.
+                            Slide slide = Feld<Slide>(Offen<Form2>(), "slide_u1");
+                            foreach (string ereignis in new[] { "OnMouseDown", "OnMouseUp" })
+                                typeof(Control).GetMethod(ereignis, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(slide, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 0, 5, 0) });
+                            marke = e.Befehle.Count;
+                            return true;
+                        },
+                        a => e.Befehle.Skip(marke).Count(b => b == "ui1?") == 2,
+                        a =>
+                        {
+                            Assert.Contains("u1?", e.Befehle.Skip(marke));
                             u1 = Feld<NumericEdit>(Offen<Form2>(), "numericEdit_u1");
                             u1.Clear();
                             Taste(u1, '1');
