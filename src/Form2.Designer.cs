@@ -37,7 +37,7 @@ namespace Abgleichprogramm_Einbausenken_V3x
             this.label26 = new System.Windows.Forms.Label();
             this.button_abgleich_ii1 = new System.Windows.Forms.Button();
             this.button_speichern_ui1 = new System.Windows.Forms.Button();
-            this.button3 = new System.Windows.Forms.Button();
+            this.button_speichern_ii1 = new System.Windows.Forms.Button();
             this.button_abgleich_u1 = new System.Windows.Forms.Button();
             this.label_ii = new System.Windows.Forms.Label();
             this.panel_offset_u = new System.Windows.Forms.Panel();
@@ -127,7 +127,7 @@ namespace Abgleichprogramm_Einbausenken_V3x
             this.label49 = new System.Windows.Forms.Label();
             this.label14 = new System.Windows.Forms.Label();
             this.label6 = new System.Windows.Forms.Label();
-            this.button__speichern_id1 = new System.Windows.Forms.Button();
+            this.button_speichern_id1 = new System.Windows.Forms.Button();
             this.button_id_1 = new System.Windows.Forms.Button();
             this.button_id_2 = new System.Windows.Forms.Button();
             this.button_id_3 = new System.Windows.Forms.Button();
@@ -241,7 +241,7 @@ namespace Abgleichprogramm_Einbausenken_V3x
             this.groupBox_abgleich.Controls.Add(this.panel_mui);
             this.groupBox_abgleich.Controls.Add(this.button_abgleich_ii1);
             this.groupBox_abgleich.Controls.Add(this.button_speichern_ui1);
-            this.groupBox_abgleich.Controls.Add(this.button3);
+            this.groupBox_abgleich.Controls.Add(this.button_speichern_ii1);
             this.groupBox_abgleich.Controls.Add(this.button_abgleich_u1);
             this.groupBox_abgleich.Controls.Add(this.label_ii);
             this.groupBox_abgleich.Controls.Add(this.panel_offset_u);
@@ -283,7 +283,7 @@ namespace Abgleichprogramm_Einbausenken_V3x
             this.groupBox_abgleich.Controls.Add(this.label49);
             this.groupBox_abgleich.Controls.Add(this.label14);
             this.groupBox_abgleich.Controls.Add(this.label6);
-            this.groupBox_abgleich.Controls.Add(this.button__speichern_id1);
+            this.groupBox_abgleich.Controls.Add(this.button_speichern_id1);
             this.groupBox_abgleich.Controls.Add(this.button_id_1);
             this.groupBox_abgleich.Controls.Add(this.button_id_2);
             this.groupBox_abgleich.Controls.Add(this.button_id_3);
@@ -648,16 +648,16 @@ namespace Abgleichprogramm_Einbausenken_V3x
             this.button_speichern_ui1.UseVisualStyleBackColor = true;
             this.button_speichern_ui1.Click += new System.EventHandler(this.button_speichern_ui1_Click);
             // 
-            // button3
+            // button_speichern_ii1
             // 
-            this.button3.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.button3.Location = new System.Drawing.Point(1015, 445);
-            this.button3.Name = "button3";
-            this.button3.Size = new System.Drawing.Size(105, 40);
-            this.button3.TabIndex = 191;
-            this.button3.Text = "Abgleichwerte speichern";
-            this.button3.UseVisualStyleBackColor = true;
-            this.button3.Click += new System.EventHandler(this.button_speichern_ii1_Click);
+            this.button_speichern_ii1.Font = new System.Drawing.Font("Tahoma", 8.25F);
+            this.button_speichern_ii1.Location = new System.Drawing.Point(1015, 445);
+            this.button_speichern_ii1.Name = "button_speichern_ii1";
+            this.button_speichern_ii1.Size = new System.Drawing.Size(105, 40);
+            this.button_speichern_ii1.TabIndex = 191;
+            this.button_speichern_ii1.Text = "Abgleichwerte speichern";
+            this.button_speichern_ii1.UseVisualStyleBackColor = true;
+            this.button_speichern_ii1.Click += new System.EventHandler(this.button_speichern_ii1_Click);
             // 
             // button_abgleich_u1
             // 
@@ -1765,16 +1765,16 @@ namespace Abgleichprogramm_Einbausenken_V3x
             this.label6.TabIndex = 104;
             this.label6.Text = "Gain id";
             // 
-            // button__speichern_id1
+            // button_speichern_id1
             // 
-            this.button__speichern_id1.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.button__speichern_id1.Location = new System.Drawing.Point(590, 370);
-            this.button__speichern_id1.Name = "button__speichern_id1";
-            this.button__speichern_id1.Size = new System.Drawing.Size(135, 30);
-            this.button__speichern_id1.TabIndex = 3;
-            this.button__speichern_id1.Text = "Abgleichwerte speichern";
-            this.button__speichern_id1.UseVisualStyleBackColor = true;
-            this.button__speichern_id1.Click += new System.EventHandler(this.button_speichern_id1_Click);
+            this.button_speichern_id1.Font = new System.Drawing.Font("Tahoma", 8.25F);
+            this.button_speichern_id1.Location = new System.Drawing.Point(590, 370);
+            this.button_speichern_id1.Name = "button_speichern_id1";
+            this.button_speichern_id1.Size = new System.Drawing.Size(135, 30);
+            this.button_speichern_id1.TabIndex = 3;
+            this.button_speichern_id1.Text = "Abgleichwerte speichern";
+            this.button_speichern_id1.UseVisualStyleBackColor = true;
+            this.button_speichern_id1.Click += new System.EventHandler(this.button_speichern_id1_Click);
             // 
             // button_id_1
             // 

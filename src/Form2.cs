@@ -50,7 +50,7 @@ namespace Abgleichprogramm_Einbausenken_V3x
         private Label label26;
         private Button button_abgleich_ii1;
         private Button button_speichern_ui1;
-        private Button button3;
+        private Button button_speichern_ii1;
         private Button button_abgleich_u1;
         private Label label_ii;
         private Panel panel_offset_u;
@@ -140,7 +140,7 @@ namespace Abgleichprogramm_Einbausenken_V3x
         private Label label49;
         private Label label14;
         private Label label6;
-        private Button button__speichern_id1;
+        private Button button_speichern_id1;
         private Button button_id_1;
         private Button button_id_2;
         private Button button_id_3;
