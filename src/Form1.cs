@@ -89,9 +89,9 @@ namespace Abgleichprogramm_Einbausenken_V3x
 				timer1_zaehler=0;
 				timer1.Enabled=true;
 			}
-			catch (Exception s)
+			catch (Exception ex)
 			{
-				MessageBox.Show(s.Message,"Fehler",MessageBoxButtons.OK,MessageBoxIcon.Error);
+				MessageBox.Show(ex.Message,"Fehler",MessageBoxButtons.OK,MessageBoxIcon.Error);
 			}
 		}
 
@@ -103,7 +103,7 @@ namespace Abgleichprogramm_Einbausenken_V3x
 		/// </summary>
 		private void serialPort1_DataReceived(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)
 		{
-            string[] ar = new String[100];
+            string[] ar;
 
             s += serialPort1.ReadExisting();
 

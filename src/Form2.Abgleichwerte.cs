@@ -350,22 +350,22 @@ namespace Abgleichprogramm_Einbausenken_V3x
                 BeginInvoke(new System.IO.Ports.SerialDataReceivedEventHandler(serialPort1_DataReceived), sender, e);
                 return;
             }
-            string[] z = new string[100000];
-            char[] b = new char[1000];
+            string[] z;
+            char[] b;
             int i, j, k, l;
             double x;
             // ReadExisting returns whatever bytes have arrived so far, so one reply can span
             // several events.
-            s = s + (serialPort1.ReadExisting());
+            s = s + serialPort1.ReadExisting();
             // If the buffer ends on a complete reply, the extra '\r' makes Split yield a trailing
             // empty piece, which leaves s empty after the loop.
-            if (s.EndsWith("\n") == true) s = s + ("\r"); 
+            if (s.EndsWith("\n")) s = s + ("\r"); 
             z = s.Split('\r');
             // Cleared here so that only the incomplete remainder found in the loop below is kept.
             s = "";
             for (i = 0; i < z.Length; i++)
             {
-                if (z[i].EndsWith("\n") == true)
+                if (z[i].EndsWith("\n"))
                 {
                     // This reply must match exactly, including its "\n". A device rejection only
                     // increments the error counter and updates no control.
