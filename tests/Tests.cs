@@ -8,8 +8,8 @@ using static Tests.Ui;
 
 namespace Tests
 {
-    /// <summary>One test a job, in the order of JOBS.md.</summary>
-    public class Jobs
+    /// <summary>What the program does, one test each, as a user runs it.</summary>
+    public class Bedienung
     {
         [Fact]
         public void Start_listet_Ports_sortiert_mit_115200_und_Abgleichen()
